@@ -108,7 +108,7 @@ namespace MvcDrarovio.Controllers
             if (ModelState.IsValid)
             {
                 db.TBL_Centres.Attach(tbl_centres);
-                db.ObjectStateManager.ChangeObjectState(tbl_centres, System.Data.EntityState.Modified);
+                db.ObjectStateManager.ChangeObjectState(tbl_centres, System.Data.Entity.EntityState.Modified);
                 db.SaveChanges();
                 return RedirectToAction("Index");
             }
@@ -162,7 +162,7 @@ namespace MvcDrarovio.Controllers
                                                                  (t.id_centre == idCentre) &&
                                                                  (t.classe_centre == ClasseCentre));
             tbl_centres.data_baixa = DateTime.Now;
-            db.ObjectStateManager.ChangeObjectState(tbl_centres, System.Data.EntityState.Modified);         
+            db.ObjectStateManager.ChangeObjectState(tbl_centres, System.Data.Entity.EntityState.Modified);         
             db.SaveChanges();
             return RedirectToAction("Index");
         }

@@ -5,7 +5,7 @@ using System.Web;
 using System.Web.Mvc;
 using System.Data;
 using System.Data.Entity;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.IO;

@@ -1,7 +1,7 @@
 namespace MvcDrarovio.DAL
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     [Serializable, DataContract(IsReference=true), EdmComplexTypeAttribute(NamespaceName="DRAROVIOModel", Name="SP_Valors_recomanats_possibles_respostes_EXTEND_Result")]

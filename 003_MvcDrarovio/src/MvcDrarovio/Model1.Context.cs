@@ -1,7 +1,7 @@
 namespace MvcDrarovio.DAL
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     public class DRAROVIOEntities : ObjectContext
     {
@@ -416,6 +416,21 @@ namespace MvcDrarovio.DAL
         public ObjectResult<SP_Valors_recomanats_possibles_respostes_EXTEND_Result> SP_Valors_recomanats_possibles_respostes_EXTEND()
         {
             return base.ExecuteFunction<SP_Valors_recomanats_possibles_respostes_EXTEND_Result>("SP_Valors_recomanats_possibles_respostes_EXTEND");
+        }
+    
+        public ObjectResult<SP_Valors_recomanats_possibles_respostes_EXTEND_Result> SP_Valors_recomanats_possibles_respostes_EXTEND_x_Tema(string id_tema)
+        {
+            ObjectParameter id_temaParameter;
+            if (id_tema != null)
+            {
+                id_temaParameter = new ObjectParameter("id_tema", id_tema);
+            }
+            else
+            {
+                id_temaParameter = new ObjectParameter("id_tema", typeof(string));
+            }
+    
+            return base.ExecuteFunction<SP_Valors_recomanats_possibles_respostes_EXTEND_Result>("SP_Valors_recomanats_possibles_respostes_EXTEND_x_Tema", id_temaParameter);
         }
     }
 }

@@ -1,9 +1,11 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+
 namespace MvcDrarovio.DAL
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DRAROVIOModel", Name="TBL_Centres")]
-    public class TBL_Centres : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DRAROVIOModel", Name="TBL_Centres")]
+    public class TBL_Centres : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new TBL_Centres object.
@@ -25,7 +27,7 @@ namespace MvcDrarovio.DAL
             tBL_Centres.data_alta = data_alta;
             return tBL_Centres;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_centre
         {
@@ -38,14 +40,14 @@ namespace MvcDrarovio.DAL
                 if (_id_centre != value)
                 {
                     ReportPropertyChanging("id_centre");
-                    _id_centre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _id_centre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("id_centre");
                 }
             }
         }
         private global::System.String _id_centre;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String classe_centre
         {
@@ -58,14 +60,14 @@ namespace MvcDrarovio.DAL
                 if (_classe_centre != value)
                 {
                     ReportPropertyChanging("classe_centre");
-                    _classe_centre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _classe_centre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("classe_centre");
                 }
             }
         }
         private global::System.String _classe_centre;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String codi_sap
         {
@@ -78,14 +80,14 @@ namespace MvcDrarovio.DAL
                 if (_codi_sap != value)
                 {
                     ReportPropertyChanging("codi_sap");
-                    _codi_sap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _codi_sap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("codi_sap");
                 }
             }
         }
         private global::System.String _codi_sap;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String codi_ics
         {
@@ -98,14 +100,14 @@ namespace MvcDrarovio.DAL
                 if (_codi_ics != value)
                 {
                     ReportPropertyChanging("codi_ics");
-                    _codi_ics = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _codi_ics = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("codi_ics");
                 }
             }
         }
         private global::System.String _codi_ics;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String desc_centre
         {
@@ -116,13 +118,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("desc_centre");
-                _desc_centre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _desc_centre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("desc_centre");
             }
         }
         private global::System.String _desc_centre;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime data_alta
         {
@@ -133,13 +135,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("data_alta");
-                _data_alta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_alta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_alta");
             }
         }
         private global::System.DateTime _data_alta;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.DateTime> data_baixa
         {
@@ -150,7 +152,7 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("data_baixa");
-                _data_baixa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_baixa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_baixa");
             }
         }
@@ -161,8 +163,8 @@ namespace MvcDrarovio.DAL
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DRAROVIOModel", Name="TBL_Forums")]
-    public class TBL_Forums : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DRAROVIOModel", Name="TBL_Forums")]
+    public class TBL_Forums : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new TBL_Forums object.
@@ -184,7 +186,7 @@ namespace MvcDrarovio.DAL
             tBL_Forums.id_usuari_baixa = id_usuari_baixa;
             return tBL_Forums;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_forum
         {
@@ -197,14 +199,14 @@ namespace MvcDrarovio.DAL
                 if (_id_forum != value)
                 {
                     ReportPropertyChanging("id_forum");
-                    _id_forum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _id_forum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("id_forum");
                 }
             }
         }
         private global::System.String _id_forum;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_tema
         {
@@ -217,14 +219,14 @@ namespace MvcDrarovio.DAL
                 if (_id_tema != value)
                 {
                     ReportPropertyChanging("id_tema");
-                    _id_tema = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _id_tema = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("id_tema");
                 }
             }
         }
         private global::System.String _id_tema;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String desc_forum
         {
@@ -235,13 +237,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("desc_forum");
-                _desc_forum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _desc_forum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("desc_forum");
             }
         }
         private global::System.String _desc_forum;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime data_alta
         {
@@ -252,13 +254,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("data_alta");
-                _data_alta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_alta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_alta");
             }
         }
         private global::System.DateTime _data_alta;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.DateTime> data_baixa
         {
@@ -269,13 +271,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("data_baixa");
-                _data_baixa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_baixa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_baixa");
             }
         }
         private global::System.Nullable<global::System.DateTime> _data_baixa;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_usuari_alta
         {
@@ -286,13 +288,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("id_usuari_alta");
-                _id_usuari_alta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _id_usuari_alta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("id_usuari_alta");
             }
         }
         private global::System.String _id_usuari_alta;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_usuari_baixa
         {
@@ -303,7 +305,7 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("id_usuari_baixa");
-                _id_usuari_baixa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _id_usuari_baixa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("id_usuari_baixa");
             }
         }
@@ -311,8 +313,8 @@ namespace MvcDrarovio.DAL
     }
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DRAROVIOModel", Name="TBL_Forums_discussions")]
-    public class TBL_Forums_discussions : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DRAROVIOModel", Name="TBL_Forums_discussions")]
+    public class TBL_Forums_discussions : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new TBL_Forums_discussions object.
@@ -338,7 +340,7 @@ namespace MvcDrarovio.DAL
             tBL_Forums_discussions.id_usuari_baixa = id_usuari_baixa;
             return tBL_Forums_discussions;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_forum_discussio
         {
@@ -351,14 +353,14 @@ namespace MvcDrarovio.DAL
                 if (_id_forum_discussio != value)
                 {
                     ReportPropertyChanging("id_forum_discussio");
-                    _id_forum_discussio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _id_forum_discussio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("id_forum_discussio");
                 }
             }
         }
         private global::System.String _id_forum_discussio;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_forum
         {
@@ -371,14 +373,14 @@ namespace MvcDrarovio.DAL
                 if (_id_forum != value)
                 {
                     ReportPropertyChanging("id_forum");
-                    _id_forum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _id_forum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("id_forum");
                 }
             }
         }
         private global::System.String _id_forum;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_tema
         {
@@ -391,14 +393,14 @@ namespace MvcDrarovio.DAL
                 if (_id_tema != value)
                 {
                     ReportPropertyChanging("id_tema");
-                    _id_tema = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _id_tema = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("id_tema");
                 }
             }
         }
         private global::System.String _id_tema;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String titol
         {
@@ -409,13 +411,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("titol");
-                _titol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _titol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("titol");
             }
         }
         private global::System.String _titol;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String missatge
         {
@@ -426,13 +428,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("missatge");
-                _missatge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _missatge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("missatge");
             }
         }
         private global::System.String _missatge;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime data_alta
         {
@@ -443,13 +445,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("data_alta");
-                _data_alta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_alta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_alta");
             }
         }
         private global::System.DateTime _data_alta;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.DateTime> data_baixa
         {
@@ -460,13 +462,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("data_baixa");
-                _data_baixa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_baixa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_baixa");
             }
         }
         private global::System.Nullable<global::System.DateTime> _data_baixa;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_usuari_alta
         {
@@ -477,13 +479,13 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("id_usuari_alta");
-                _id_usuari_alta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _id_usuari_alta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("id_usuari_alta");
             }
         }
         private global::System.String _id_usuari_alta;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String id_usuari_baixa
         {
@@ -494,7 +496,7 @@ namespace MvcDrarovio.DAL
             set
             {
                 ReportPropertyChanging("id_usuari_baixa");
-                _id_usuari_baixa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _id_usuari_baixa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("id_usuari_baixa");
             }
         }

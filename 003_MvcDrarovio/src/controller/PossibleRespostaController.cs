@@ -134,7 +134,7 @@ namespace MvcDrarovio.Controllers
                 if (ModelState.IsValid)
                 {
                     db.TBL_Valors_possibles_respostes.Attach(tbl_valors_possibles_respostes);
-                    db.ObjectStateManager.ChangeObjectState(tbl_valors_possibles_respostes, System.Data.EntityState.Modified);
+                    db.ObjectStateManager.ChangeObjectState(tbl_valors_possibles_respostes, System.Data.Entity.EntityState.Modified);
                     db.SaveChanges();
                     return RedirectToAction("Index");
                 }
@@ -199,7 +199,7 @@ namespace MvcDrarovio.Controllers
                 {
                     tbl_valors_possibles_respostes.data_baixa = DateTime.Now;
                     tbl_valors_possibles_respostes.id_usuari_baixa = Session["usuari"].ToString();
-                    db.ObjectStateManager.ChangeObjectState(tbl_valors_possibles_respostes, System.Data.EntityState.Modified);
+                    db.ObjectStateManager.ChangeObjectState(tbl_valors_possibles_respostes, System.Data.Entity.EntityState.Modified);
                     db.SaveChanges();
                     return RedirectToAction("Index");
                 }

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using ObtaTor.DAL;
+using MvcDrarovio.DAL;
 using ObtaTor.Models;
 
 namespace ObtaTor.Controllers

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Web.Mvc;
-using ObtaTor.DAL;
+using MvcDrarovio.DAL;
 using ObtaTor.Models;
 
 

@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using MvcDrarovio.DAL;
 using System.Data.SqlClient;
 using System.Data;
+using System.Data.Entity;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.IO;

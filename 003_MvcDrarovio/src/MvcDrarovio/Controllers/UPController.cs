@@ -124,7 +124,7 @@ namespace MvcDrarovio.Controllers
                 if (ModelState.IsValid)
                 {
                     db.TBL_UP.Attach(tbl_up);
-                    db.ObjectStateManager.ChangeObjectState(tbl_up, System.Data.EntityState.Modified);
+                    db.ObjectStateManager.ChangeObjectState(tbl_up, System.Data.Entity.EntityState.Modified);
                     db.SaveChanges();
                     return RedirectToAction("Index");
                 }
@@ -185,7 +185,7 @@ namespace MvcDrarovio.Controllers
 
             TBL_UP tbl_up = db.TBL_UP.Single(t => t.codi_ics == idUP && t.id_sap == idSAP);
             tbl_up.data_baixa = DateTime.Now;
-            db.ObjectStateManager.ChangeObjectState(tbl_up, System.Data.EntityState.Modified);
+            db.ObjectStateManager.ChangeObjectState(tbl_up, System.Data.Entity.EntityState.Modified);
             db.SaveChanges();
             UpdateFK(tbl_up.id_sap, Session["usuari"].ToString());
             return RedirectToAction("Index");

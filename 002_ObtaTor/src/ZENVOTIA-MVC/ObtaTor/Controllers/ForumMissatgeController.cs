@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using ObtaTor.DAL;
+using MvcDrarovio.DAL;
 
 namespace ObtaTor.Controllers
 {
@@ -87,7 +87,7 @@ namespace ObtaTor.Controllers
                 if (ModelState.IsValid)
                 {
                     db.TBL_Forums_missatges.Attach(tbl_forums_missatges);
-                    db.ObjectStateManager.ChangeObjectState(tbl_forums_missatges, System.Data.EntityState.Modified);
+                    db.ObjectStateManager.ChangeObjectState(tbl_forums_missatges, System.Data.Entity.EntityState.Modified);
                     db.SaveChanges();
                     return RedirectToAction("Index");
                 }
