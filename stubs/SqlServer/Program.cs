@@ -1,0 +1,1 @@
+class P { static void Main() { using var c = new Microsoft.Data.Sqlite.SqliteConnection("Data Source=:memory:"); c.Open(); var k = c.CreateCommand(); k.CommandText = "select sqlite_version()"; System.Console.WriteLine(k.ExecuteScalar()); } }

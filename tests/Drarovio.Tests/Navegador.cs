@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Drarovio.Tests
+{
+    /// <summary>
+    /// Un navegador senzill: guarda les galetes (la sessió) i segueix les redireccions, com ho fa un navegador.
+    /// Les adreces de les aplicacions venen de DRAROVIO_URL i NOE_URL (test.sh), per defecte les de start.sh.
+    /// </summary>
+    public class Navegador
+    {
+        public static readonly string Drarovio = Environment.GetEnvironmentVariable("DRAROVIO_URL") ?? "http://127.0.0.1:8081";
+        public static readonly string Noe = Environment.GetEnvironmentVariable("NOE_URL") ?? "http://127.0.0.1:8082";
+
+        private readonly HttpClient client;
+        private readonly string arrel;
+
+        public Navegador(string arrel)
+        {
+            this.arrel = arrel;
+            client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { Timeout = TimeSpan.FromMinutes(3) };
+        }
+
+        /// <summary>El back office amb la sessió de l'administrador de les dades inicials.</summary>
+        public static Navegador AdminDrarovio()
+        {
+            var navegador = new Navegador(Drarovio);
+            Assert.Contains("Wellcome", navegador.Login("admin", "admin"));
+            return navegador;
+        }
+
+        /// <summary>Noe amb la sessió d'un usuari de les dades inicials.</summary>
+        public static Navegador UsuariNoe()
+        {
+            var navegador = new Navegador(Noe);
+            Assert.Contains("Benvinguts a Noe!", navegador.Login("noe", "noe"));
+            return navegador;
+        }
+
+        public string Login(string login, string password)
+        {
+            return Post("/Home/Index", new Dictionary<string, string> { { "login", login }, { "password", password } });
+        }
+
+        public HttpResponseMessage Resposta(string cami)
+        {
+            return client.GetAsync(arrel + cami).Result;
+        }
+
+        public string Get(string cami)
+        {
+            return Text(Resposta(cami));
+        }
+
+        public string Post(string cami, IDictionary<string, string> camps)
+        {
+            return Text(client.PostAsync(arrel + cami, new FormUrlEncodedContent(camps)).Result);
+        }
+
+        private static string Text(HttpResponseMessage resposta)
+        {
+            string text = resposta.Content.ReadAsStringAsync().Result;
+            Assert.True(resposta.IsSuccessStatusCode, (int)resposta.StatusCode + " " + resposta.RequestMessage.RequestUri + "\n" + text);
+            return WebUtility.HtmlDecode(text);
+        }
+
+        /// <summary>Els enllaços d'una pàgina que comencen per un camí, p.ex. "/Centre/Edit/".</summary>
+        public static List<string> Enllacos(string pagina, string cami)
+        {
+            var enllacos = new List<string>();
+            foreach (Match m in Regex.Matches(pagina, "href=\"(" + Regex.Escape(cami) + "[^\"]*)\""))
+                enllacos.Add(m.Groups[1].Value);
+            return enllacos;
+        }
+    }
+}
