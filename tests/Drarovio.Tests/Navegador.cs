@@ -31,7 +31,7 @@ namespace Drarovio.Tests
         public static Navegador AdminDrarovio()
         {
             var navegador = new Navegador(Drarovio);
-            Assert.Contains("Wellcome", navegador.Login("admin", "admin"));
+            Assert.Contains("Usuari: admin", navegador.Login("admin", "admin"));
             return navegador;
         }
 
@@ -39,7 +39,7 @@ namespace Drarovio.Tests
         public static Navegador UsuariNoe()
         {
             var navegador = new Navegador(Noe);
-            Assert.Contains("Benvinguts a Noe!", navegador.Login("noe", "noe"));
+            Assert.Contains("Usuari: noe", navegador.Login("noe", "noe"));
             return navegador;
         }
 
