@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Drarovio.Tests
+{
+    public class ForumTests
+    {
+        // La fila <tr> d'una llista que conté un text
+        static string Fila(string pagina, string text) =>
+            Regex.Matches(pagina, "<tr>.*?</tr>", RegexOptions.Singleline).Select(m => m.Value).Single(f => f.Contains(text));
+
+        // Els camps d'un formulari tal com els enviaria el navegador (inputs amb nom i textareas)
+        static Dictionary<string, string> Camps(string pagina)
+        {
+            var camps = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(pagina, "<input[^>]*name=\"([^\"]+)\"[^>]*value=\"([^\"]*)\""))
+                camps[m.Groups[1].Value] = m.Groups[2].Value;
+            foreach (Match m in Regex.Matches(pagina, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
+                camps[m.Groups[1].Value] = m.Groups[2].Value.TrimStart('\r', '\n');
+            return camps;
+        }
+
+        static string Unic(string prefix) => prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        [Fact]
+        public void Discussio_CreadaDesDeSelectForum_LlistadaEditadaExportadaIEsborrada()
+        {
+            var nav = Navegador.AdminDrarovio();
+            string titol = Unic("Discussió");
+            string crear = Navegador.Enllacos(nav.Get("/ForumDiscussio/SelectForum"), "/ForumDiscussio/Create/").First();
+            nav.Get(crear);
+            string fila = Fila(nav.Post(crear, new Dictionary<string, string> { { "titol", titol }, { "missatge", "Obrim el tema" } }), titol);
+            string[] temaForum = crear.Split('/').Last().Split('_');
+            string detalls = Navegador.Enllacos(fila, "/ForumDiscussio/Details/").Single();
+            Assert.EndsWith("_" + temaForum[1] + "_" + temaForum[0], detalls);
+            Assert.Contains(titol, nav.Get("/ForumDiscussio/toExcel"));
+
+            string editar = Navegador.Enllacos(fila, "/ForumDiscussio/Edit/").Single();
+            var camps = Camps(nav.Get(editar));
+            camps["titol"] = titol + " editada";
+            Assert.Contains(titol + " editada", Fila(nav.Post(editar, camps), titol));
+
+            string esborrar = Navegador.Enllacos(fila, "/ForumDiscussio/Delete/").Single();
+            nav.Post(esborrar, Camps(nav.Get(esborrar)));
+            string pagina = nav.Get(detalls);
+            Assert.Contains("Usuari baixa: admin", pagina);
+            Assert.Matches("Data baixa: \\d", pagina);
+            Assert.DoesNotContain(titol, nav.Get("/ForumMissatge/SelectDiscussion"));
+        }
+
+        [Fact]
+        public void Missatge_EscritDesDeSelectDiscussion_LlistatEditatExportatIEsborrat()
+        {
+            var nav = Navegador.AdminDrarovio();
+            string text = Unic("Missatge");
+            string escriure = Navegador.Enllacos(nav.Get("/ForumMissatge/SelectDiscussion"), "/ForumMissatge/Missatge/").First();
+            var camps = Camps(nav.Get(escriure));
+            camps["missatge"] = text;
+            string fila = Fila(nav.Post(escriure, camps), text);
+            string detalls = Navegador.Enllacos(fila, "/ForumMissatge/Details/").Single();
+            Assert.StartsWith("/ForumMissatge/Details/" + escriure.Split('/').Last() + "_", detalls);
+            Assert.Contains(text, nav.Get("/ForumMissatge/toExcel"));
+
+            string editar = Navegador.Enllacos(fila, "/ForumMissatge/Edit/").Single();
+            camps = Camps(nav.Get(editar));
+            camps["missatge"] = text + " editat";
+            Assert.Contains(text + " editat", Fila(nav.Post(editar, camps), text));
+
+            string esborrar = Navegador.Enllacos(fila, "/ForumMissatge/Delete/").Single();
+            nav.Post(esborrar, Camps(nav.Get(esborrar)));
+            string pagina = nav.Get(detalls);
+            Assert.Contains("Usuari baixa: admin", pagina);
+            Assert.Matches("Data baixa: \\d", pagina);
+        }
+
+        [Fact]
+        public void TitolOMissatgeBuitTornaElFormulariAmbElMissatge()
+        {
+            var nav = Navegador.AdminDrarovio();
+            string crear = Navegador.Enllacos(nav.Get("/ForumDiscussio/SelectForum"), "/ForumDiscussio/Create/").First();
+            nav.Get(crear);
+            string pagina = nav.Post(crear, new Dictionary<string, string> { { "titol", "" }, { "missatge", "Sense títol" } });
+            Assert.Matches("field-validation-error[^>]*>[^<]+<", pagina);
+            Assert.Contains("Sense títol", pagina);
+
+            string escriure = Navegador.Enllacos(nav.Get("/ForumMissatge/SelectDiscussion"), "/ForumMissatge/Missatge/").First();
+            var camps = Camps(nav.Get(escriure));
+            camps["missatge"] = "";
+            pagina = nav.Post(escriure, camps);
+            Assert.Matches("field-validation-error[^>]*>[^<]+<", pagina);
+            Assert.Equal(camps["id_forum_discussio"], Camps(pagina)["id_forum_discussio"]);
+        }
+    }
+}
