@@ -187,7 +187,7 @@ namespace MvcDrarovio.Controllers
             tbl_up.data_baixa = DateTime.Now;
             db.ObjectStateManager.ChangeObjectState(tbl_up, System.Data.Entity.EntityState.Modified);
             db.SaveChanges();
-            UpdateFK(tbl_up.id_sap, Session["usuari"].ToString());
+            UpdateFK(tbl_up.codi_ics, Session["usuari"].ToString());
             return RedirectToAction("Index");
         }
                 

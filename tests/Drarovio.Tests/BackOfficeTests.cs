@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Drarovio.Tests
+{
+    /// <summary>Centres, UPs, temes i preguntes del back office (JOBS.md 2 a 5).</summary>
+    public class BackOfficeTests
+    {
+        private readonly Navegador nav = Navegador.AdminDrarovio();
+        private readonly string u = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        [Fact]
+        public void Centres_ElCentreCreatTeElSapDeLaSevaUP_EsEditaIEsDonaDeBaixa()
+        {
+            string sap = CreaUP("UP" + u, "UP " + u);
+            nav.Post("/Centre/Create", Camps("", "codi_ics", "UP" + u, "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "Centre " + u, "data_alta", "2024-01-15"));
+            string edita = Enllac(nav.Get("/Centre/Index"), "Centre " + u, "/Centre/Edit/");
+            Assert.Equal("/Centre/Edit/" + sap + "_UP" + u + "_C" + u + "_CL", edita);
+            nav.Post(edita, Camps(nav.Get(edita), "desc_centre", "Centre editat " + u));
+            string llista = nav.Get("/Centre/Index");
+            string detalls = Enllac(llista, "Centre editat " + u, "/Centre/Details/");
+            Assert.Equal("", Baixa(detalls));
+            nav.Post(Enllac(llista, "Centre editat " + u, "/Centre/Delete/"), Camps(""));
+            Assert.NotEqual("", Baixa(detalls));
+        }
+
+        [Fact]
+        public void UPs_EsCreaIEsEdita_ILaBaixaArribaAlsSeusCentres()
+        {
+            string sap = CreaUP("UP" + u, "UP " + u);
+            string edita = Enllac(nav.Get("/UP/Index"), "UP " + u, "/UP/Edit/");
+            Assert.Equal("/UP/Edit/UP" + u + "_" + sap, edita);
+            nav.Post(edita, Camps(nav.Get(edita), "desc_up", "UP editada " + u));
+            nav.Post("/Centre/Create", Camps("", "codi_ics", "UP" + u, "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "Centre " + u, "data_alta", "2024-01-15"));
+            string centre = Enllac(nav.Get("/Centre/Index"), "Centre " + u, "/Centre/Details/");
+            string llista = nav.Get("/UP/Index");
+            nav.Post(Enllac(llista, "UP editada " + u, "/UP/Delete/"), Camps(""));
+            Assert.NotEqual("", Baixa(Enllac(llista, "UP editada " + u, "/UP/Details/")));
+            Assert.NotEqual("", Baixa(centre));
+        }
+
+        [Fact]
+        public void Temes_EsCreaIEsEdita_ILaBaixaArribaASevesPreguntes()
+        {
+            string tema = CreaTema("Tema " + u);
+            nav.Post("/Tema/Edit/" + tema, Camps(nav.Get("/Tema/Edit/" + tema), "desc_tema", "Tema editat " + u));
+            Assert.Contains("Tema editat " + u, nav.Get("/Tema/Index"));
+            string pregunta = CreaPregunta(tema, "Pregunta " + u);
+            nav.Post("/Tema/Delete/" + tema, Camps(""));
+            Assert.NotEqual("", Baixa("/Tema/Details/" + tema));
+            Assert.NotEqual("", Baixa(pregunta));
+        }
+
+        [Fact]
+        public void Preguntes_EsCreaAmbElTemaTriatEsEditaIEsEsborra()
+        {
+            string tema = CreaTema("Tema " + u);
+            Assert.Contains("value=\"" + tema + "\"", nav.Get("/Pregunta/Create"));
+            string edita = CreaPregunta(tema, "Pregunta " + u).Replace("Details", "Edit");
+            nav.Post(edita, Camps(nav.Get(edita), "desc_pregunta", "Pregunta editada " + u));
+            string llista = nav.Get("/Pregunta/Index");
+            nav.Post(Enllac(llista, "Pregunta editada " + u, "/Pregunta/Delete/"), Camps(""));
+            Assert.DoesNotContain("Pregunta editada " + u, nav.Get("/Pregunta/Index"));
+        }
+
+        [Fact]
+        public async Task Exportacio_DonaUnAdjuntAmbNomesLaTaulaDeFiles()
+        {
+            var resposta = nav.Resposta("/Centre/toExcel");
+            string fitxer = await resposta.Content.ReadAsStringAsync();
+            Assert.Equal("attachment", resposta.Content.Headers.ContentDisposition?.DispositionType);
+            Assert.Contains("<td>SAP01</td><td>UP001</td><td>C001</td><td>CAP</td><td>CAP Badalona Centre</td>", fitxer);
+            Assert.DoesNotContain("<html", fitxer);
+        }
+
+        [Fact]
+        public void Crear_AmbUnCampBuitIUnaDataErronia_TornaAlFormulariAmbElsMissatges()
+        {
+            string pagina = nav.Post("/Centre/Create", Camps("", "codi_ics", "UP001", "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "", "data_alta", "no-es-data"));
+            Assert.Contains("The value '' is invalid.", pagina);
+            Assert.Contains("The value 'no-es-data' is not valid", pagina);
+            Assert.Contains("name=\"desc_centre\"", pagina);
+            Assert.DoesNotContain("C" + u, nav.Get("/Centre/Index"));
+        }
+
+        /// <summary>Els camps d'un formulari (els input amb nom), amb els canvis donats a parells nom, valor.</summary>
+        private static Dictionary<string, string> Camps(string pagina, params string[] canvis)
+        {
+            var camps = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(pagina, "<input[^>]*name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\""))
+                camps[m.Groups[1].Value] = m.Groups[2].Value;
+            for (int i = 0; i < canvis.Length; i += 2)
+                camps[canvis[i]] = canvis[i + 1];
+            return camps;
+        }
+
+        /// <summary>L'únic enllaç que comença per camí a la fila de la llista que mostra el text.</summary>
+        private static string Enllac(string llista, string text, string cami)
+        {
+            Match fila = Regex.Match(llista, "<tr>(?:(?!</tr>).)*?" + Regex.Escape(text) + ".*?</tr>", RegexOptions.Singleline);
+            Assert.True(fila.Success, text + " no és a la llista");
+            return Navegador.Enllacos(fila.Value, cami).Single();
+        }
+
+        private string Baixa(string detalls)
+        {
+            return Regex.Match(nav.Get(detalls), "Data de baixa: ([^<]*)<").Groups[1].Value.Trim();
+        }
+
+        /// <summary>Crea la UP amb el primer SAP de la llista del formulari i en torna el SAP.</summary>
+        private string CreaUP(string codiIcs, string desc)
+        {
+            string sap = Regex.Match(nav.Get("/UP/Create"), "<option value=\"([^\"]+)\"").Groups[1].Value;
+            nav.Post("/UP/Create", Camps("", "codi_ics", codiIcs, "id_sap", sap, "desc_up", desc, "data_alta", "2024-01-15"));
+            return sap;
+        }
+
+        /// <summary>Crea el tema i en torna l'id. L'id és l'hora al segon: si un altre tema l'ha pres, es torna a provar.</summary>
+        private string CreaTema(string desc)
+        {
+            for (int i = 0; ; i++)
+            {
+                nav.Post("/Tema/Create", Camps("", "desc_tema", desc, "data_alta", "2024-01-15"));
+                string llista = nav.Get("/Tema/Index");
+                if (llista.Contains(desc) || i == 2)
+                    return Enllac(llista, desc, "/Tema/Details/").Substring("/Tema/Details/".Length);
+                Thread.Sleep(1100);
+            }
+        }
+
+        /// <summary>Crea la pregunta del tema i en torna l'enllaç de detalls (id: tema_pregunta).</summary>
+        private string CreaPregunta(string tema, string desc)
+        {
+            nav.Post("/Pregunta/Create", Camps("", "id_tema", tema, "desc_pregunta", desc, "data_alta", "2024-01-15"));
+            string detalls = Enllac(nav.Get("/Pregunta/Index"), desc, "/Pregunta/Details/");
+            Assert.StartsWith("/Pregunta/Details/" + tema + "_", detalls);
+            return detalls;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Drarovio.Tests
+{
+    /// <summary>Noe: els valors recomanats d'un tema i els missatges del fòrum.</summary>
+    public class NoeTests
+    {
+        private readonly Navegador noe = Navegador.UsuariNoe();
+
+        [Fact]
+        public void LaPreguntaDUnTemaMostraElsSeusValors()
+        {
+            Assert.Contains("/ValorRecomanat/ShowInfo/Tema01_PR01", Navegador.Enllacos(noe.Get("/ValorRecomanat"), "/ValorRecomanat/ShowInfo/"));
+            string info = noe.Get("/ValorRecomanat/ShowInfo/Tema01_PR01");
+            Assert.Contains("HbA1c inferior al 7% en la majoria de pacients", info);
+            Assert.Contains("Menys del 7%", info);
+            Assert.DoesNotContain("Pressió sistòlica inferior a 140 mmHg", info);
+        }
+
+        [Fact]
+        public void ElFiltreDeTemaMostraNomesElsMissatgesDelTema()
+        {
+            string pagina = noe.Get("/ForumMissatge?Temes=Tema02");
+            Assert.Contains("Amb el pacient assegut", pagina);
+            Assert.DoesNotContain("hemoglobina glicada", pagina);
+            var detalls = Navegador.Enllacos(pagina, "/ForumMissatge/Details/");
+            Assert.NotEmpty(detalls);
+            Assert.All(detalls, d => Assert.StartsWith("/ForumMissatge/Details/Tema02_", d));
+        }
+
+        [Fact]
+        public void UnMissatgeEscritEsLlegeixIEsModifica()
+        {
+            string text = "Missatge de prova " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string enllac = Navegador.Enllacos(noe.Get("/ForumMissatge"), "/ForumMissatge/Missatge/Tema01_Forum01_FDis01")[0];
+            var camps = Camps(noe.Get(enllac));
+            Assert.Equal("noe", camps["id_usuari_alta"]);
+            camps["missatge"] = text;
+            Assert.Contains(text, noe.Post(enllac, camps));
+
+            string id = "/Tema01_Forum01_FDis01_" + camps["id_forum_missatge"];
+            Assert.Contains(text, noe.Get("/ForumMissatge/Details" + id));
+            camps = Camps(noe.Get("/ForumMissatge/Edit" + id));
+            camps["missatge"] = text + " editat";
+            noe.Post("/ForumMissatge/Edit" + id, camps);
+            Assert.Contains(text + " editat", noe.Get("/ForumMissatge/Details" + id));
+        }
+
+        [Fact]
+        public void UnMissatgeBuitTornaAlFormulari()
+        {
+            var camps = Camps(noe.Get("/ForumMissatge/Missatge/Tema01_Forum01_FDis01"));
+            camps["missatge"] = "";
+            string pagina = noe.Post("/ForumMissatge/Missatge/Tema01_Forum01_FDis01", camps);
+            Assert.Contains("field-validation-error", pagina);
+            Assert.Contains("value=\"Tema01\"", pagina);
+        }
+
+        [Fact]
+        public void UnMissatgeQueNoExisteixDonaLError()
+        {
+            Assert.Contains("<h2>Error</h2>", noe.Get("/ForumMissatge/Details/Tema01_Forum01_FDis01_NoHiEs"));
+        }
+
+        /// <summary>Els camps d'un formulari (input), com els enviaria el navegador.</summary>
+        private static Dictionary<string, string> Camps(string pagina)
+        {
+            var camps = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(pagina, "<input[^>]* name=\"(\\w+)\"[^>]* value=\"([^\"]*)\""))
+                camps[m.Groups[1].Value] = m.Groups[2].Value;
+            return camps;
+        }
+    }
+}
