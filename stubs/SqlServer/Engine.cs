@@ -54,10 +54,6 @@ class Engine : IDisposable
     {
         con = new SqliteConnection(connectionString);
         con.Open();
-        con.CreateFunction("getdate", () => FormatDate(DateTime.Now));
-        con.CreateFunction("sysdatetime", () => FormatDate(DateTime.Now));
-        con.CreateFunction("getutcdate", () => FormatDate(DateTime.UtcNow));
-        con.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
         Exec("PRAGMA foreign_keys=ON");
     }
 
@@ -115,15 +111,6 @@ class Engine : IDisposable
         string kw = Regex.Match(s, @"^\w+").Value.ToUpperInvariant();
         if (kw == "SET" || kw == "USE" || kw == "PRINT" || kw == "GO") return;
         if (kw == "EXEC" || kw == "EXECUTE") { ExecStatement(s, lits, prms, results); return; }
-        Match drop = Regex.Match(s, @"^DROP\s+PROC(EDURE)?\s+(IF\s+EXISTS\s+)?([\w\[\]\.""]+)\s*$", IC);
-        if (drop.Success)
-        {
-            string name = ProcName(drop.Groups[3].Value);
-            lock (procs) procs.Remove(name);
-            Run(() => Query("DELETE FROM __procedures WHERE name = @n", new Dictionary<string, object> { { "@n", name } }, "DELETE", results));
-            results.RemoveAt(results.Count - 1);
-            return;
-        }
         string sql = Restore(Rewrite(s), lits);
         if (Program.Verbose) Console.Error.WriteLine("sql: " + sql.Replace("\n", " "));
         Run(() => Query(sql, prms, kw, results));
@@ -366,15 +353,6 @@ class Engine : IDisposable
         s = Regex.Replace(s, @"(?<![\w\]@])N(?=\x01)", "", RegexOptions.IgnoreCase);
         s = Regex.Replace(s, @"^INSERT\s+(?!INTO\b)", "INSERT INTO ", RegexOptions.IgnoreCase);
         s = Regex.Replace(s, @"^DELETE\s+(?!FROM\b)", "DELETE FROM ", RegexOptions.IgnoreCase);
-        s = Regex.Replace(s, @"@@ROWCOUNT\b", "changes()", RegexOptions.IgnoreCase);
-        s = Regex.Replace(s, @"@@IDENTITY\b|\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", RegexOptions.IgnoreCase);
-        s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
-        s = Regex.Replace(s, @"\bLEN\s*\(", "LENGTH(", RegexOptions.IgnoreCase);
-        s = Regex.Replace(s, @"\(\s*max\s*\)", "(1073741823)", RegexOptions.IgnoreCase);
-        s = Regex.Replace(s, @"\bCOLLATE\s+(\w+)", m => m.Groups[1].Value.ToUpperInvariant().Contains("_CI") ? "COLLATE NOCASE" : "", RegexOptions.IgnoreCase);
-        s = Regex.Replace(s, @"\b(NON)?CLUSTERED\b|\b(TEXTIMAGE_)?ON\s+\[PRIMARY\]|\bWITH\s*\(\s*(PAD_INDEX|STATISTICS_NORECOMPUTE|IGNORE_DUP_KEY|ALLOW_\w+)\b[^)]*\)", "", RegexOptions.IgnoreCase);
-        s = Regex.Replace(s, @"^BEGIN\s+TRAN(SACTION)?\b.*$|^COMMIT(\s+TRAN(SACTION)?\b.*)?$|^ROLLBACK(\s+TRAN(SACTION)?\b.*)?$",
-            m => m.Value.Split(' ', '\t', '\r', '\n')[0].ToUpperInvariant(), IC);
         // SELECT TOP (n) ... -> SELECT ... LIMIT n, the LIMIT placed where that SELECT ends
         for (Match m = TopRx.Match(s); m.Success; m = TopRx.Match(s))
         {
