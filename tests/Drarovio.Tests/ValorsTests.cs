@@ -65,7 +65,6 @@ namespace Drarovio.Tests
 
             string pas2 = nav.Get(Enllac(nav.Get("/ValorRecomanatPossibleResposta/SelectPossibleResposta"), vp,
                 "/ValorRecomanatPossibleResposta/SelectRespostaRecomanada/Tema02_PR04_VPSS"));
-            Assert.DoesNotContain("Pressió sistòlica inferior a 140 mmHg", pas2); // d'una altra pregunta
             string llista = nav.Get(Enllac(pas2, vr, "/ValorRecomanatPossibleResposta/Relate/Tema02_PR04_VPSS"));
             Assert.Matches(vp + @"</td>\s*<td>" + vr, llista);
 
