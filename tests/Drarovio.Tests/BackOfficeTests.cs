@@ -18,14 +18,14 @@ namespace Drarovio.Tests
         public void Centres_ElCentreCreatTeElSapDeLaSevaUP_EsEditaIEsDonaDeBaixa()
         {
             string sap = CreaUP("UP" + u, "UP " + u);
-            nav.Post("/Centre/Create", Camps("", "codi_ics", "UP" + u, "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "Centre " + u, "data_alta", "2024-01-15"));
-            string edita = Enllac(nav.Get("/Centre/Index"), "Centre " + u, "/Centre/Edit/");
+            nav.Post("/Centre/Create", Navegador.Camps("", "codi_ics", "UP" + u, "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "Centre " + u, "data_alta", "2024-01-15"));
+            string edita = Navegador.Enllac(nav.Get("/Centre/Index"), "Centre " + u, "/Centre/Edit/");
             Assert.Equal("/Centre/Edit/" + sap + "_UP" + u + "_C" + u + "_CL", edita);
-            nav.Post(edita, Camps(nav.Get(edita), "desc_centre", "Centre editat " + u));
+            nav.Post(edita, Navegador.Camps(nav.Get(edita), "desc_centre", "Centre editat " + u));
             string llista = nav.Get("/Centre/Index");
-            string detalls = Enllac(llista, "Centre editat " + u, "/Centre/Details/");
+            string detalls = Navegador.Enllac(llista, "Centre editat " + u, "/Centre/Details/");
             Assert.Equal("", Baixa(detalls));
-            nav.Post(Enllac(llista, "Centre editat " + u, "/Centre/Delete/"), Camps(""));
+            nav.Post(Navegador.Enllac(llista, "Centre editat " + u, "/Centre/Delete/"), Navegador.Camps(""));
             Assert.NotEqual("", Baixa(detalls));
         }
 
@@ -33,14 +33,14 @@ namespace Drarovio.Tests
         public void UPs_EsCreaIEsEdita_ILaBaixaArribaAlsSeusCentres()
         {
             string sap = CreaUP("UP" + u, "UP " + u);
-            string edita = Enllac(nav.Get("/UP/Index"), "UP " + u, "/UP/Edit/");
+            string edita = Navegador.Enllac(nav.Get("/UP/Index"), "UP " + u, "/UP/Edit/");
             Assert.Equal("/UP/Edit/UP" + u + "_" + sap, edita);
-            nav.Post(edita, Camps(nav.Get(edita), "desc_up", "UP editada " + u));
-            nav.Post("/Centre/Create", Camps("", "codi_ics", "UP" + u, "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "Centre " + u, "data_alta", "2024-01-15"));
-            string centre = Enllac(nav.Get("/Centre/Index"), "Centre " + u, "/Centre/Details/");
+            nav.Post(edita, Navegador.Camps(nav.Get(edita), "desc_up", "UP editada " + u));
+            nav.Post("/Centre/Create", Navegador.Camps("", "codi_ics", "UP" + u, "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "Centre " + u, "data_alta", "2024-01-15"));
+            string centre = Navegador.Enllac(nav.Get("/Centre/Index"), "Centre " + u, "/Centre/Details/");
             string llista = nav.Get("/UP/Index");
-            nav.Post(Enllac(llista, "UP editada " + u, "/UP/Delete/"), Camps(""));
-            Assert.NotEqual("", Baixa(Enllac(llista, "UP editada " + u, "/UP/Details/")));
+            nav.Post(Navegador.Enllac(llista, "UP editada " + u, "/UP/Delete/"), Navegador.Camps(""));
+            Assert.NotEqual("", Baixa(Navegador.Enllac(llista, "UP editada " + u, "/UP/Details/")));
             Assert.NotEqual("", Baixa(centre));
         }
 
@@ -48,10 +48,10 @@ namespace Drarovio.Tests
         public void Temes_EsCreaIEsEdita_ILaBaixaArribaASevesPreguntes()
         {
             string tema = CreaTema("Tema " + u);
-            nav.Post("/Tema/Edit/" + tema, Camps(nav.Get("/Tema/Edit/" + tema), "desc_tema", "Tema editat " + u));
+            nav.Post("/Tema/Edit/" + tema, Navegador.Camps(nav.Get("/Tema/Edit/" + tema), "desc_tema", "Tema editat " + u));
             Assert.Contains("Tema editat " + u, nav.Get("/Tema/Index"));
             string pregunta = CreaPregunta(tema, "Pregunta " + u);
-            nav.Post("/Tema/Delete/" + tema, Camps(""));
+            nav.Post("/Tema/Delete/" + tema, Navegador.Camps(""));
             Assert.NotEqual("", Baixa("/Tema/Details/" + tema));
             Assert.NotEqual("", Baixa(pregunta));
         }
@@ -62,9 +62,9 @@ namespace Drarovio.Tests
             string tema = CreaTema("Tema " + u);
             Assert.Contains("value=\"" + tema + "\"", nav.Get("/Pregunta/Create"));
             string edita = CreaPregunta(tema, "Pregunta " + u).Replace("Details", "Edit");
-            nav.Post(edita, Camps(nav.Get(edita), "desc_pregunta", "Pregunta editada " + u));
+            nav.Post(edita, Navegador.Camps(nav.Get(edita), "desc_pregunta", "Pregunta editada " + u));
             string llista = nav.Get("/Pregunta/Index");
-            nav.Post(Enllac(llista, "Pregunta editada " + u, "/Pregunta/Delete/"), Camps(""));
+            nav.Post(Navegador.Enllac(llista, "Pregunta editada " + u, "/Pregunta/Delete/"), Navegador.Camps(""));
             Assert.DoesNotContain("Pregunta editada " + u, nav.Get("/Pregunta/Index"));
         }
 
@@ -81,30 +81,11 @@ namespace Drarovio.Tests
         [Fact]
         public void Crear_AmbUnCampBuitIUnaDataErronia_TornaAlFormulariAmbElsMissatges()
         {
-            string pagina = nav.Post("/Centre/Create", Camps("", "codi_ics", "UP001", "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "", "data_alta", "no-es-data"));
+            string pagina = nav.Post("/Centre/Create", Navegador.Camps("", "codi_ics", "UP001", "id_centre", "C" + u, "classe_centre", "CL", "desc_centre", "", "data_alta", "no-es-data"));
             Assert.Contains("The value '' is invalid.", pagina);
             Assert.Contains("The value 'no-es-data' is not valid", pagina);
             Assert.Contains("name=\"desc_centre\"", pagina);
             Assert.DoesNotContain("C" + u, nav.Get("/Centre/Index"));
-        }
-
-        /// <summary>Els camps d'un formulari (els input amb nom), amb els canvis donats a parells nom, valor.</summary>
-        private static Dictionary<string, string> Camps(string pagina, params string[] canvis)
-        {
-            var camps = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(pagina, "<input[^>]*name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\""))
-                camps[m.Groups[1].Value] = m.Groups[2].Value;
-            for (int i = 0; i < canvis.Length; i += 2)
-                camps[canvis[i]] = canvis[i + 1];
-            return camps;
-        }
-
-        /// <summary>L'únic enllaç que comença per camí a la fila de la llista que mostra el text.</summary>
-        private static string Enllac(string llista, string text, string cami)
-        {
-            Match fila = Regex.Match(llista, "<tr>(?:(?!</tr>).)*?" + Regex.Escape(text) + ".*?</tr>", RegexOptions.Singleline);
-            Assert.True(fila.Success, text + " no és a la llista");
-            return Navegador.Enllacos(fila.Value, cami).Single();
         }
 
         private string Baixa(string detalls)
@@ -116,7 +97,7 @@ namespace Drarovio.Tests
         private string CreaUP(string codiIcs, string desc)
         {
             string sap = Regex.Match(nav.Get("/UP/Create"), "<option value=\"([^\"]+)\"").Groups[1].Value;
-            nav.Post("/UP/Create", Camps("", "codi_ics", codiIcs, "id_sap", sap, "desc_up", desc, "data_alta", "2024-01-15"));
+            nav.Post("/UP/Create", Navegador.Camps("", "codi_ics", codiIcs, "id_sap", sap, "desc_up", desc, "data_alta", "2024-01-15"));
             return sap;
         }
 
@@ -125,10 +106,10 @@ namespace Drarovio.Tests
         {
             for (int i = 0; ; i++)
             {
-                nav.Post("/Tema/Create", Camps("", "desc_tema", desc, "data_alta", "2024-01-15"));
+                nav.Post("/Tema/Create", Navegador.Camps("", "desc_tema", desc, "data_alta", "2024-01-15"));
                 string llista = nav.Get("/Tema/Index");
                 if (llista.Contains(desc) || i == 2)
-                    return Enllac(llista, desc, "/Tema/Details/").Substring("/Tema/Details/".Length);
+                    return Navegador.Enllac(llista, desc, "/Tema/Details/").Substring("/Tema/Details/".Length);
                 Thread.Sleep(1100);
             }
         }
@@ -136,8 +117,8 @@ namespace Drarovio.Tests
         /// <summary>Crea la pregunta del tema i en torna l'enllaç de detalls (id: tema_pregunta).</summary>
         private string CreaPregunta(string tema, string desc)
         {
-            nav.Post("/Pregunta/Create", Camps("", "id_tema", tema, "desc_pregunta", desc, "data_alta", "2024-01-15"));
-            string detalls = Enllac(nav.Get("/Pregunta/Index"), desc, "/Pregunta/Details/");
+            nav.Post("/Pregunta/Create", Navegador.Camps("", "id_tema", tema, "desc_pregunta", desc, "data_alta", "2024-01-15"));
+            string detalls = Navegador.Enllac(nav.Get("/Pregunta/Index"), desc, "/Pregunta/Details/");
             Assert.StartsWith("/Pregunta/Details/" + tema + "_", detalls);
             return detalls;
         }

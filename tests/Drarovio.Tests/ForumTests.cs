@@ -12,17 +12,6 @@ namespace Drarovio.Tests
         static string Fila(string pagina, string text) =>
             Regex.Matches(pagina, "<tr>.*?</tr>", RegexOptions.Singleline).Select(m => m.Value).Single(f => f.Contains(text));
 
-        // Els camps d'un formulari tal com els enviaria el navegador (inputs amb nom i textareas)
-        static Dictionary<string, string> Camps(string pagina)
-        {
-            var camps = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(pagina, "<input[^>]*name=\"([^\"]+)\"[^>]*value=\"([^\"]*)\""))
-                camps[m.Groups[1].Value] = m.Groups[2].Value;
-            foreach (Match m in Regex.Matches(pagina, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
-                camps[m.Groups[1].Value] = m.Groups[2].Value.TrimStart('\r', '\n');
-            return camps;
-        }
-
         static string Unic(string prefix) => prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         [Fact]
@@ -39,12 +28,12 @@ namespace Drarovio.Tests
             Assert.Contains(titol, nav.Get("/ForumDiscussio/toExcel"));
 
             string editar = Navegador.Enllacos(fila, "/ForumDiscussio/Edit/").Single();
-            var camps = Camps(nav.Get(editar));
+            var camps = Navegador.Camps(nav.Get(editar));
             camps["titol"] = titol + " editada";
             Assert.Contains(titol + " editada", Fila(nav.Post(editar, camps), titol));
 
             string esborrar = Navegador.Enllacos(fila, "/ForumDiscussio/Delete/").Single();
-            nav.Post(esborrar, Camps(nav.Get(esborrar)));
+            nav.Post(esborrar, Navegador.Camps(nav.Get(esborrar)));
             string pagina = nav.Get(detalls);
             Assert.Contains("Usuari baixa: admin", pagina);
             Assert.Matches("Data baixa: \\d", pagina);
@@ -57,7 +46,7 @@ namespace Drarovio.Tests
             var nav = Navegador.AdminDrarovio();
             string text = Unic("Missatge");
             string escriure = Navegador.Enllacos(nav.Get("/ForumMissatge/SelectDiscussion"), "/ForumMissatge/Missatge/").First();
-            var camps = Camps(nav.Get(escriure));
+            var camps = Navegador.Camps(nav.Get(escriure));
             camps["missatge"] = text;
             string fila = Fila(nav.Post(escriure, camps), text);
             string detalls = Navegador.Enllacos(fila, "/ForumMissatge/Details/").Single();
@@ -65,12 +54,12 @@ namespace Drarovio.Tests
             Assert.Contains(text, nav.Get("/ForumMissatge/toExcel"));
 
             string editar = Navegador.Enllacos(fila, "/ForumMissatge/Edit/").Single();
-            camps = Camps(nav.Get(editar));
+            camps = Navegador.Camps(nav.Get(editar));
             camps["missatge"] = text + " editat";
             Assert.Contains(text + " editat", Fila(nav.Post(editar, camps), text));
 
             string esborrar = Navegador.Enllacos(fila, "/ForumMissatge/Delete/").Single();
-            nav.Post(esborrar, Camps(nav.Get(esborrar)));
+            nav.Post(esborrar, Navegador.Camps(nav.Get(esborrar)));
             string pagina = nav.Get(detalls);
             Assert.Contains("Usuari baixa: admin", pagina);
             Assert.Matches("Data baixa: \\d", pagina);
@@ -87,11 +76,11 @@ namespace Drarovio.Tests
             Assert.Contains("Sense títol", pagina);
 
             string escriure = Navegador.Enllacos(nav.Get("/ForumMissatge/SelectDiscussion"), "/ForumMissatge/Missatge/").First();
-            var camps = Camps(nav.Get(escriure));
+            var camps = Navegador.Camps(nav.Get(escriure));
             camps["missatge"] = "";
             pagina = nav.Post(escriure, camps);
             Assert.Matches("field-validation-error[^>]*>[^<]+<", pagina);
-            Assert.Equal(camps["id_forum_discussio"], Camps(pagina)["id_forum_discussio"]);
+            Assert.Equal(camps["id_forum_discussio"], Navegador.Camps(pagina)["id_forum_discussio"]);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -68,6 +69,28 @@ namespace Drarovio.Tests
             string text = resposta.Content.ReadAsStringAsync().Result;
             Assert.True(resposta.IsSuccessStatusCode, (int)resposta.StatusCode + " " + resposta.RequestMessage.RequestUri + "\n" + text);
             return WebUtility.HtmlDecode(text);
+        }
+
+        /// <summary>L'únic enllaç que comença per camí a la fila de la llista que mostra el text.</summary>
+        public static string Enllac(string llista, string text, string cami)
+        {
+            Match fila = Regex.Match(llista, "<tr>(?:(?!</tr>).)*?" + Regex.Escape(text) + ".*?</tr>", RegexOptions.Singleline);
+            Assert.True(fila.Success, text + " no és a la llista");
+            return Enllacos(fila.Value, cami).Single();
+        }
+
+        /// <summary>Els camps d'un formulari (inputs amb nom i textareas), com els enviaria el navegador,
+        /// amb els canvis donats a parells nom, valor.</summary>
+        public static Dictionary<string, string> Camps(string pagina, params string[] canvis)
+        {
+            var camps = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(pagina, "<input[^>]*name=\"([^\"]+)\"[^>]*value=\"([^\"]*)\""))
+                camps[m.Groups[1].Value] = m.Groups[2].Value;
+            foreach (Match m in Regex.Matches(pagina, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
+                camps[m.Groups[1].Value] = m.Groups[2].Value.TrimStart('\r', '\n');
+            for (int i = 0; i < canvis.Length; i += 2)
+                camps[canvis[i]] = canvis[i + 1];
+            return camps;
         }
 
         /// <summary>Els enllaços d'una pàgina que comencen per un camí, p.ex. "/Centre/Edit/".</summary>

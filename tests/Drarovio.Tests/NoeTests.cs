@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Drarovio.Tests
@@ -36,14 +35,14 @@ namespace Drarovio.Tests
         {
             string text = "Missatge de prova " + Guid.NewGuid().ToString("N").Substring(0, 8);
             string enllac = Navegador.Enllacos(noe.Get("/ForumMissatge"), "/ForumMissatge/Missatge/Tema01_Forum01_FDis01")[0];
-            var camps = Camps(noe.Get(enllac));
+            var camps = Navegador.Camps(noe.Get(enllac));
             Assert.Equal("noe", camps["id_usuari_alta"]);
             camps["missatge"] = text;
             Assert.Contains(text, noe.Post(enllac, camps));
 
             string id = "/Tema01_Forum01_FDis01_" + camps["id_forum_missatge"];
             Assert.Contains(text, noe.Get("/ForumMissatge/Details" + id));
-            camps = Camps(noe.Get("/ForumMissatge/Edit" + id));
+            camps = Navegador.Camps(noe.Get("/ForumMissatge/Edit" + id));
             camps["missatge"] = text + " editat";
             noe.Post("/ForumMissatge/Edit" + id, camps);
             Assert.Contains(text + " editat", noe.Get("/ForumMissatge/Details" + id));
@@ -52,7 +51,7 @@ namespace Drarovio.Tests
         [Fact]
         public void UnMissatgeBuitTornaAlFormulari()
         {
-            var camps = Camps(noe.Get("/ForumMissatge/Missatge/Tema01_Forum01_FDis01"));
+            var camps = Navegador.Camps(noe.Get("/ForumMissatge/Missatge/Tema01_Forum01_FDis01"));
             camps["missatge"] = "";
             string pagina = noe.Post("/ForumMissatge/Missatge/Tema01_Forum01_FDis01", camps);
             Assert.Contains("field-validation-error", pagina);
@@ -63,15 +62,6 @@ namespace Drarovio.Tests
         public void UnMissatgeQueNoExisteixDonaLError()
         {
             Assert.Contains("<h2>Error</h2>", noe.Get("/ForumMissatge/Details/Tema01_Forum01_FDis01_NoHiEs"));
-        }
-
-        /// <summary>Els camps d'un formulari (input), com els enviaria el navegador.</summary>
-        private static Dictionary<string, string> Camps(string pagina)
-        {
-            var camps = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(pagina, "<input[^>]* name=\"(\\w+)\"[^>]* value=\"([^\"]*)\""))
-                camps[m.Groups[1].Value] = m.Groups[2].Value;
-            return camps;
         }
     }
 }

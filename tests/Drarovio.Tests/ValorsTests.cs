@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Drarovio.Tests
@@ -18,17 +17,9 @@ namespace Drarovio.Tests
                 { "id_tema", tema }, { "id_pregunta", pregunta }, { camp, desc }, { "data_alta", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") } });
         }
 
-        // El primer enllaç que comença per cami després del text (a la mateixa fila)
-        private static string Enllac(string pagina, string text, string cami)
-        {
-            int i = pagina.IndexOf(text);
-            Assert.True(i >= 0, text + " no hi és");
-            return Navegador.Enllacos(pagina.Substring(i), cami)[0];
-        }
-
         private string Esborra(string pagina, string text, string controlador)
         {
-            string enllac = Enllac(pagina, text, "/" + controlador + "/Delete/");
+            string enllac = Navegador.Enllac(pagina, text, "/" + controlador + "/Delete/");
             Assert.Contains("<form action=\"" + enllac + "\" method=\"post\">", nav.Get(enllac));
             return nav.Post(enllac, new Dictionary<string, string>());
         }
@@ -41,12 +32,10 @@ namespace Drarovio.Tests
             string desc = "Prova " + Guid.NewGuid().ToString("N").Substring(0, 8);
             string llista = Crea(controlador, camp, "Tema01", "PR02", desc);
             Assert.Contains(desc, llista);
-            Assert.Contains("Tema01", nav.Get(Enllac(llista, desc, "/" + controlador + "/Details/Tema01_PR02_")));
+            Assert.Contains("Tema01", nav.Get(Navegador.Enllac(llista, desc, "/" + controlador + "/Details/Tema01_PR02_")));
 
-            string edicio = Enllac(llista, desc, "/" + controlador + "/Edit/Tema01_PR02_");
-            var camps = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(nav.Get(edicio), "<input[^>]*name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\""))
-                camps[m.Groups[1].Value] = m.Groups[2].Value;
+            string edicio = Navegador.Enllac(llista, desc, "/" + controlador + "/Edit/Tema01_PR02_");
+            var camps = Navegador.Camps(nav.Get(edicio));
             Assert.Equal(desc, camps[camp]);
             camps[camp] = desc + " editada";
             llista = nav.Post(edicio, camps);
@@ -63,9 +52,9 @@ namespace Drarovio.Tests
             Crea("PossibleResposta", "desc_valor_possible", "Tema02", "PR04", vp);
             Crea("ValorRecomanat", "desc_valor_recomanat", "Tema02", "PR04", vr);
 
-            string pas2 = nav.Get(Enllac(nav.Get("/ValorRecomanatPossibleResposta/SelectPossibleResposta"), vp,
+            string pas2 = nav.Get(Navegador.Enllac(nav.Get("/ValorRecomanatPossibleResposta/SelectPossibleResposta"), vp,
                 "/ValorRecomanatPossibleResposta/SelectRespostaRecomanada/Tema02_PR04_VPSS"));
-            string llista = nav.Get(Enllac(pas2, vr, "/ValorRecomanatPossibleResposta/Relate/Tema02_PR04_VPSS"));
+            string llista = nav.Get(Navegador.Enllac(pas2, vr, "/ValorRecomanatPossibleResposta/Relate/Tema02_PR04_VPSS"));
             Assert.Matches(vp + @"</td>\s*<td>" + vr, llista);
 
             Assert.DoesNotContain(vr, Esborra(llista, vr, "ValorRecomanatPossibleResposta"));
