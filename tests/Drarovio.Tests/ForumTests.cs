@@ -46,6 +46,10 @@ namespace Drarovio.Tests
             var nav = Navegador.AdminDrarovio();
             string text = Unic("Missatge");
             string escriure = Navegador.Enllacos(nav.Get("/ForumMissatge/SelectDiscussion"), "/ForumMissatge/Missatge/").First();
+            // Amb la sessió caducada no es desa: l'autor és l'usuari de la sessió, no el del formulari
+            new Navegador(Navegador.Drarovio).Post(escriure, Navegador.Camps(nav.Get(escriure), "missatge", text + " sense sessió"));
+            Assert.DoesNotContain(text + " sense sessió", nav.Get("/ForumMissatge"));
+
             var camps = Navegador.Camps(nav.Get(escriure));
             camps["missatge"] = text;
             string fila = Fila(nav.Post(escriure, camps), text);

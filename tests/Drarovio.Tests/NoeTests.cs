@@ -35,6 +35,10 @@ namespace Drarovio.Tests
         {
             string text = "Missatge de prova " + Guid.NewGuid().ToString("N").Substring(0, 8);
             string enllac = Navegador.Enllacos(noe.Get("/ForumMissatge"), "/ForumMissatge/Missatge/Tema01_Forum01_FDis01")[0];
+            // Amb la sessió caducada no es desa: l'autor és l'usuari de la sessió, no el del formulari
+            Assert.Contains("<h2>Error</h2>", new Navegador(Navegador.Noe).Post(enllac, Navegador.Camps(noe.Get(enllac), "missatge", text + " sense sessió")));
+            Assert.DoesNotContain(text + " sense sessió", noe.Get("/ForumMissatge"));
+
             var camps = Navegador.Camps(noe.Get(enllac));
             Assert.Equal("noe", camps["id_usuari_alta"]);
             camps["missatge"] = text;
@@ -46,6 +50,12 @@ namespace Drarovio.Tests
             camps["missatge"] = text + " editat";
             noe.Post("/ForumMissatge/Edit" + id, camps);
             Assert.Contains(text + " editat", noe.Get("/ForumMissatge/Details" + id));
+
+            // Un missatge d'un altre usuari (Miss02, de l'admin) no es modifica
+            string daltri = "/Tema01_Forum01_FDis01_Miss02";
+            camps = Navegador.Camps(noe.Get("/ForumMissatge/Edit" + daltri), "missatge", text + " d'un altre");
+            Assert.Contains("<h2>Error</h2>", noe.Post("/ForumMissatge/Edit" + daltri, camps));
+            Assert.DoesNotContain(text + " d'un altre", noe.Get("/ForumMissatge/Details" + daltri));
         }
 
         [Fact]

@@ -232,6 +232,8 @@ namespace MvcDrarovio.Controllers
         {
             try
             {
+                tbl_forums_missatges.id_usuari_alta = Session["usuari"].ToString();
+
                 if (ModelState.IsValid)
                 {
                     db.TBL_Forums_missatges.AddObject(tbl_forums_missatges);

@@ -86,6 +86,15 @@ namespace ObtaTor.Controllers
             {
                 if (ModelState.IsValid)
                 {
+                    //Només l'autor del missatge el pot modificar
+                    String usuari = (String)Session["usuari"];
+                    if (db.TBL_Forums_missatges.Where(t => t.id_tema == tbl_forums_missatges.id_tema && t.id_forum == tbl_forums_missatges.id_forum && t.id_forum_discussio == tbl_forums_missatges.id_forum_discussio && t.id_forum_missatge == tbl_forums_missatges.id_forum_missatge).Select(t => t.id_usuari_alta).Single() != usuari)
+                    {
+                        ViewBag.error = "Només l'autor pot modificar el missatge";
+                        return View("Error");
+                    }
+                    tbl_forums_missatges.id_usuari_alta = usuari;
+
                     db.TBL_Forums_missatges.Attach(tbl_forums_missatges);
                     db.ObjectStateManager.ChangeObjectState(tbl_forums_missatges, System.Data.Entity.EntityState.Modified);
                     db.SaveChanges();
@@ -138,6 +147,8 @@ namespace ObtaTor.Controllers
         {
             try
             {
+                tbl_forums_missatges.id_usuari_alta = (String)Session["usuari"];
+
                 if (ModelState.IsValid)
                 {
                     db.TBL_Forums_missatges.AddObject(tbl_forums_missatges);
