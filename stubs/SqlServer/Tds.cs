@@ -46,13 +46,13 @@ class Out
     {
         if (lastDone < 0) { Done(0xFD, 0, 0, 0); return; }
         byte[] buf = Ms.GetBuffer();
-        buf[lastDone] = (byte)(buf[lastDone] & ~1);
+        buf[lastDone] = (byte)(buf[lastDone] & ~TdsSession.DoneMore);
     }
 }
 
 class TdsSession
 {
-    const int DoneMore = 1, DoneError = 2, DoneCount = 0x10, DoneAttn = 0x20;
+    internal const int DoneMore = 1, DoneError = 2, DoneCount = 0x10, DoneAttn = 0x20;
     static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
     static long nextTran;

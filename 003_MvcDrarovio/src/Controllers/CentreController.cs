@@ -186,24 +186,24 @@ namespace MvcDrarovio.Controllers
         public void exportToExcel()
         {
             
-            List<TBL_Centres> empList = db.TBL_Centres.ToList();
+            List<TBL_Centres> centreList = db.TBL_Centres.ToList();
             var gv = new System.Web.UI.WebControls.GridView();
-            gv.DataSource = empList.Select(centrs => new{
-                codi_sap = centrs.codi_sap,
-                codi_ics = centrs.codi_ics,
-                id_centre = centrs.id_centre,
-                classe_centre = centrs.classe_centre,
-                desc_centre = centrs.desc_centre,
-                data_alta = centrs.data_alta
+            gv.DataSource = centreList.Select(centre => new{
+                codi_sap = centre.codi_sap,
+                codi_ics = centre.codi_ics,
+                id_centre = centre.id_centre,
+                classe_centre = centre.classe_centre,
+                desc_centre = centre.desc_centre,
+                data_alta = centre.data_alta
             });
             gv.DataBind();
             Response.ClearContent();
             Response.AddHeader("content-disposition", "attachment; filename=drarovio.xls");
             Response.ContentType = "application/excel";
-            var consWriter = new System.IO.StringWriter();
-            var htmlWriter = new System.Web.UI.HtmlTextWriter(consWriter);
+            var stringWriter = new System.IO.StringWriter();
+            var htmlWriter = new System.Web.UI.HtmlTextWriter(stringWriter);
             gv.RenderControl(htmlWriter);
-            Response.Write(consWriter.ToString());
+            Response.Write(stringWriter.ToString());
             Response.End();
         }
 

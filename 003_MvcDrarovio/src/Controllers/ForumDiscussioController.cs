@@ -218,10 +218,10 @@ namespace MvcDrarovio.Controllers
 
         public void exportToExcel()
         {
-            var forumesdiscusss = db.SP_IndexForumDiscussio_EXTEND().ToList();
+            var discussions = db.SP_IndexForumDiscussio_EXTEND().ToList();
             var gv = new GridView();
-            gv.DataSource = from forumesdiscuss in forumesdiscusss
-                            select new { forumesdiscuss.desc_tema, forumesdiscuss.desc_forum, forumesdiscuss.titol, forumesdiscuss.missatge, forumesdiscuss.id_usuari_alta, forumesdiscuss.data_alta };
+            gv.DataSource = from discussio in discussions
+                            select new { discussio.desc_tema, discussio.desc_forum, discussio.titol, discussio.missatge, discussio.id_usuari_alta, discussio.data_alta };
             gv.DataBind();
             Response.ClearContent();
             Response.AddHeader("content-disposition", "attachment; filename=drarovio.xls");

@@ -150,15 +150,15 @@ namespace MvcDrarovio.Controllers
 
         public void exportToExcel()
         {
-            var q = (from container in db.SP_IndexForumMissatge_EXTEND()
+            var q = (from m in db.SP_IndexForumMissatge_EXTEND()
                      select new
                      {
-                         container.desc_tema,
-                         container.desc_forum,
-                         container.titol,
-                         container.missatge,
-                         container.id_usuari_alta,
-                         container.data_alta
+                         m.desc_tema,
+                         m.desc_forum,
+                         m.titol,
+                         m.missatge,
+                         m.id_usuari_alta,
+                         m.data_alta
                      }).ToList();
 
             System.Web.UI.WebControls.GridView gw = new System.Web.UI.WebControls.GridView();

@@ -241,9 +241,9 @@ namespace MvcDrarovio.Controllers
 
             // Sets the data source 
             //seria equivalent a un select * (pero en aquest cas no es pot fer select *, sino que s'ha de fer per a tots els camps)
-            var somethingElse = from c in posresps
+            var columnes = from c in posresps
                                 select new { c.desc_tema, c.desc_pregunta, c.desc_valor_possible, c.id_usuari_alta, c.data_alta };
-            Datagrid1.DataSource = somethingElse;
+            Datagrid1.DataSource = columnes;
 
             // calls the DataBind method to populate the GridView 
             Datagrid1.DataBind();

@@ -179,7 +179,7 @@ namespace MvcDrarovio.Controllers
         {
             var q = db.SP_IndexTema();
             var grid = new GridView();
-            grid.DataSource = from tems in q select new { tems.id_tema, tems.desc_tema, tems.id_usuari_alta, tems.data_alta };
+            grid.DataSource = from tema in q select new { tema.id_tema, tema.desc_tema, tema.id_usuari_alta, tema.data_alta };
             grid.DataBind();
             Response.ClearContent();
             Response.AddHeader("content-disposition", "attachment; filename=drarovio.xls");

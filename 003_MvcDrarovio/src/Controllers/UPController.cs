@@ -31,11 +31,11 @@ namespace MvcDrarovio.Controllers
             try
             {
                 int posGuio = id.IndexOf("_");
-                int pos2 = id.Length;
-                int pos3 = 0;
-                pos3 = pos2 - posGuio;
+                int llargadaId = id.Length;
+                int llargadaDesDelGuio = 0;
+                llargadaDesDelGuio = llargadaId - posGuio;
                 string idUP = id.Substring(0, posGuio);
-                string idSAP = id.Substring(posGuio + 1, pos3 - 1);
+                string idSAP = id.Substring(posGuio + 1, llargadaDesDelGuio - 1);
 
                 TBL_UP tbl_up = db.TBL_UP.Single(t => t.codi_ics == idUP && t.id_sap == idSAP);
                 return View(tbl_up);
@@ -93,11 +93,11 @@ namespace MvcDrarovio.Controllers
             try
             {
                 int posGuio = id.IndexOf("_");
-                int pos2 = id.Length;
-                int pos3 = 0;
-                pos3 = pos2 - posGuio;
+                int llargadaId = id.Length;
+                int llargadaDesDelGuio = 0;
+                llargadaDesDelGuio = llargadaId - posGuio;
                 string idUP = id.Substring(0, posGuio);
-                string idSAP = id.Substring(posGuio + 1, pos3 - 1);
+                string idSAP = id.Substring(posGuio + 1, llargadaDesDelGuio - 1);
 
                 TBL_UP tbl_up = db.TBL_UP.Single(t => t.codi_ics == idUP && t.id_sap == idSAP);
                 return View(tbl_up);
@@ -148,11 +148,11 @@ namespace MvcDrarovio.Controllers
             try
             {
                 int posGuio = id.IndexOf("_");
-                int pos2 = id.Length;
-                int pos3 = 0;
-                pos3 = pos2 - posGuio;
+                int llargadaId = id.Length;
+                int llargadaDesDelGuio = 0;
+                llargadaDesDelGuio = llargadaId - posGuio;
                 string idUP = id.Substring(0, posGuio);
-                string idSAP = id.Substring(posGuio + 1, pos3 - 1);
+                string idSAP = id.Substring(posGuio + 1, llargadaDesDelGuio - 1);
 
                 TBL_UP tbl_up = db.TBL_UP.Single(t => t.codi_ics == idUP && t.id_sap == idSAP);
 
@@ -177,11 +177,11 @@ namespace MvcDrarovio.Controllers
         {
 
             int posGuio = id.IndexOf("_");
-            int pos2 = id.Length;
-            int pos3 = 0;
-            pos3 = pos2 - posGuio;
+            int llargadaId = id.Length;
+            int llargadaDesDelGuio = 0;
+            llargadaDesDelGuio = llargadaId - posGuio;
             string idUP = id.Substring(0, posGuio);
-            string idSAP = id.Substring(posGuio + 1, pos3 - 1);
+            string idSAP = id.Substring(posGuio + 1, llargadaDesDelGuio - 1);
 
             TBL_UP tbl_up = db.TBL_UP.Single(t => t.codi_ics == idUP && t.id_sap == idSAP);
             tbl_up.data_baixa = DateTime.Now;

@@ -75,7 +75,7 @@ namespace MvcDrarovio.Controllers
                 string idValorPossible = ids[2];
                 string idValorRecom = ids[3];
 
-                TBL_Valors_recomanats_possibles_respostes tbl_Valors_recomanats_possibles_respostes = db.TBL_Valors_recomanats_possibles_respostes.Where(t => t.id_tema == idTema && t.id_pregunta == idPregunta && t.id_valor_possible == idValorPossible && t.id_valor_recomanat == idValorRecom).Single(); ;
+                TBL_Valors_recomanats_possibles_respostes tbl_Valors_recomanats_possibles_respostes = db.TBL_Valors_recomanats_possibles_respostes.Where(t => t.id_tema == idTema && t.id_pregunta == idPregunta && t.id_valor_possible == idValorPossible && t.id_valor_recomanat == idValorRecom).Single();
                 db.TBL_Valors_recomanats_possibles_respostes.DeleteObject(tbl_Valors_recomanats_possibles_respostes);
 
                 db.SaveChanges();
@@ -138,10 +138,10 @@ namespace MvcDrarovio.Controllers
                 tbl.data_alta = System.DateTime.Now;
                 tbl.id_usuari_alta = Session["usuari"].ToString();
 
-                tbl.id_pregunta = ids[1];
-                tbl.id_tema = ids[0];
-                tbl.id_valor_possible = ids[2];
-                tbl.id_valor_recomanat = ids[3];
+                tbl.id_pregunta = idPregunta;
+                tbl.id_tema = idTema;
+                tbl.id_valor_possible = idValorPossible;
+                tbl.id_valor_recomanat = idValorRecom;
 
                 db.TBL_Valors_recomanats_possibles_respostes.AddObject(tbl);
 

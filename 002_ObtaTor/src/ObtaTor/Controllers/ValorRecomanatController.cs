@@ -38,12 +38,12 @@ namespace ObtaTor.Controllers
             {
                 String[] temaidcategoriaentitat = id.Split('_');
 
-                String template = temaidcategoriaentitat[0];
+                String tema = temaidcategoriaentitat[0];
                 String categoria = temaidcategoriaentitat[1];
                 
                 
 
-                return View("ShowInfo", db.SP_Valors_recomanats_possibles_respostes_EXTEND_x_Tema(template).ToList());
+                return View("ShowInfo", db.SP_Valors_recomanats_possibles_respostes_EXTEND_x_Tema(tema).ToList());
             }
             catch (Exception error)
             {
