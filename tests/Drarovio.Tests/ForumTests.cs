@@ -85,6 +85,7 @@ namespace Drarovio.Tests
             pagina = nav.Post(escriure, camps);
             Assert.Matches("field-validation-error[^>]*>[^<]+<", pagina);
             Assert.Equal(camps["id_forum_discussio"], Navegador.Camps(pagina)["id_forum_discussio"]);
+            Assert.Contains("Index was outside the bounds of the array.", nav.Get("/ForumMissatge/Missatge/Tema01"));
         }
     }
 }

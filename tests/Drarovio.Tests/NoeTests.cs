@@ -72,6 +72,9 @@ namespace Drarovio.Tests
         public void UnMissatgeQueNoExisteixDonaLError()
         {
             Assert.Contains("<h2>Error</h2>", noe.Get("/ForumMissatge/Details/Tema01_Forum01_FDis01_NoHiEs"));
+            // L'Error diu per què, també des de l'edició i des d'una discussió sense l'id sencer
+            Assert.Contains("Sequence contains no elements", noe.Get("/ForumMissatge/Edit/Tema01_Forum01_FDis01_NoHiEs"));
+            Assert.Contains("Index was outside the bounds of the array.", noe.Get("/ForumMissatge/Missatge/Tema01"));
         }
     }
 }

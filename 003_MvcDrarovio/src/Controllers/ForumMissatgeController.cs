@@ -219,7 +219,7 @@ namespace MvcDrarovio.Controllers
             catch (Exception ex)
             {
                 ViewBag.error = ex.Message;
-                return RedirectToAction("Error");
+                return View("Error");
             }
             
         }

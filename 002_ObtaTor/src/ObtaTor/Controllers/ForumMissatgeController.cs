@@ -72,7 +72,7 @@ namespace ObtaTor.Controllers
             catch (Exception e)
             {
                 ViewBag.error = e.Message;
-                return RedirectToAction("Error");
+                return View("Error");
             }
         }
 
@@ -105,7 +105,7 @@ namespace ObtaTor.Controllers
             catch (Exception e)
             {
                 ViewBag.error = e.Message;
-                return RedirectToAction("Error");
+                return View("Error");
             }
         }
 
@@ -135,7 +135,7 @@ namespace ObtaTor.Controllers
             catch (Exception e)
             {
                 ViewBag.error = e.Message;
-                return RedirectToAction("Error");
+                return View("Error");
             }
         }
 

@@ -51,5 +51,11 @@ namespace ObtaTor.Controllers
         {
             return View();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }
