@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -33,6 +32,8 @@ namespace Drarovio.Tests
         public void UPs_EsCreaIEsEdita_ILaBaixaArribaAlsSeusCentres()
         {
             string sap = CreaUP("UP" + u, "UP " + u);
+            // La mateixa UP un altre cop no es desa: el formulari torna amb l'error i amb la llista de SAPs
+            Assert.Contains("<select id=\"id_sap\"", nav.Post("/UP/Create", Navegador.Camps("", "codi_ics", "UP" + u, "id_sap", sap, "desc_up", "UP " + u, "data_alta", "2024-01-15")));
             string edita = Navegador.Enllac(nav.Get("/UP/Index"), "UP " + u, "/UP/Edit/");
             Assert.Equal("/UP/Edit/UP" + u + "_" + sap, edita);
             nav.Post(edita, Navegador.Camps(nav.Get(edita), "desc_up", "UP editada " + u));
@@ -48,6 +49,8 @@ namespace Drarovio.Tests
         public void Temes_EsCreaIEsEdita_ILaBaixaArribaASevesPreguntes()
         {
             string tema = CreaTema("Tema " + u);
+            // Un segon tema creat tot seguit, dins del mateix segon, també es desa
+            CreaTema("Tema seguit " + u);
             nav.Post("/Tema/Edit/" + tema, Navegador.Camps(nav.Get("/Tema/Edit/" + tema), "desc_tema", "Tema editat " + u));
             Assert.Contains("Tema editat " + u, nav.Get("/Tema/Index"));
             string pregunta = CreaPregunta(tema, "Pregunta " + u);
@@ -62,6 +65,7 @@ namespace Drarovio.Tests
             string tema = CreaTema("Tema " + u);
             Assert.Contains("value=\"" + tema + "\"", nav.Get("/Pregunta/Create"));
             string edita = CreaPregunta(tema, "Pregunta " + u).Replace("Details", "Edit");
+            CreaPregunta(tema, "Pregunta seguida " + u);
             nav.Post(edita, Navegador.Camps(nav.Get(edita), "desc_pregunta", "Pregunta editada " + u));
             string llista = nav.Get("/Pregunta/Index");
             nav.Post(Navegador.Enllac(llista, "Pregunta editada " + u, "/Pregunta/Delete/"), Navegador.Camps(""));
@@ -101,17 +105,11 @@ namespace Drarovio.Tests
             return sap;
         }
 
-        /// <summary>Crea el tema i en torna l'id. L'id és l'hora al segon: si un altre tema l'ha pres, es torna a provar.</summary>
+        /// <summary>Crea el tema i en torna l'id.</summary>
         private string CreaTema(string desc)
         {
-            for (int i = 0; ; i++)
-            {
-                nav.Post("/Tema/Create", Navegador.Camps("", "desc_tema", desc, "data_alta", "2024-01-15"));
-                string llista = nav.Get("/Tema/Index");
-                if (llista.Contains(desc) || i == 2)
-                    return Navegador.Enllac(llista, desc, "/Tema/Details/").Substring("/Tema/Details/".Length);
-                Thread.Sleep(1100);
-            }
+            nav.Post("/Tema/Create", Navegador.Camps("", "desc_tema", desc, "data_alta", "2024-01-15"));
+            return Navegador.Enllac(nav.Get("/Tema/Index"), desc, "/Tema/Details/").Substring("/Tema/Details/".Length);
         }
 
         /// <summary>Crea la pregunta del tema i en torna l'enllaç de detalls (id: tema_pregunta).</summary>

@@ -83,7 +83,7 @@ namespace MvcDrarovio.Controllers
             {
                 tbl_forums_discussions.id_usuari_alta = Session["usuari"].ToString();
                 tbl_forums_discussions.data_alta = System.DateTime.Now;
-                tbl_forums_discussions.id_forum_discussio = "FDis" + System.DateTime.Now.ToString().Replace("/", "").Replace(":", "").Replace(" ", "");
+                tbl_forums_discussions.id_forum_discussio = "FDis" + System.DateTime.Now.ToString("ddMMyyyyHHmmssfff");
                 tbl_forums_discussions.id_tema = Session["fd_idtema"].ToString();
                 tbl_forums_discussions.id_forum = Session["fd_idforum"].ToString();
 

@@ -209,7 +209,7 @@ namespace MvcDrarovio.Controllers
                 ViewBag.id_forum_discussio = arg[2];
 
                 //id_forum_missatge
-                ViewBag.id_forum_missatge = "Miss" + DateTime.Now.ToString().Replace("/", "").Replace(":", "").Replace(" ", "");
+                ViewBag.id_forum_missatge = "Miss" + DateTime.Now.ToString("ddMMyyyyHHmmssfff");
 
                 //id_usuari_alta
                 ViewBag.id_usuari_alta = Session["usuari"];

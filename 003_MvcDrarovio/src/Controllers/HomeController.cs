@@ -40,9 +40,9 @@ namespace MvcDrarovio.Controllers
                 }
             }
 
-            catch (Exception)
+            catch (Exception error)
             {
-                ViewBag.Message = "Benvinguts a Drarovio! Error de Login";
+                ViewBag.Message = "Benvinguts a Drarovio! Error de Login: " + error.Message;
                 return View("Index");
             }
 
@@ -59,6 +59,12 @@ namespace MvcDrarovio.Controllers
         public ActionResult About()
         {
             return View();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -81,7 +81,7 @@ namespace MvcDrarovio.Controllers
             try
             {
                 tbl_valors_possibles_respostes.id_usuari_alta = Session["usuari"].ToString();
-                tbl_valors_possibles_respostes.id_valor_possible = "VPSS" + DateTime.Now.ToString().Replace("/", "").Replace(":", "").Replace(" ", "");
+                tbl_valors_possibles_respostes.id_valor_possible = "VPSS" + DateTime.Now.ToString("ddMMyyyyHHmmssfff");
                 if (ModelState.IsValid)
                 {
                     db.TBL_Valors_possibles_respostes.AddObject(tbl_valors_possibles_respostes);

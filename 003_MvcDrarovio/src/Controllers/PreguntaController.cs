@@ -54,7 +54,7 @@ namespace MvcDrarovio.Controllers
             try
             {
                 tbl_preguntes.id_usuari_alta = Session["usuari"].ToString();
-                tbl_preguntes.id_pregunta = "PR" + DateTime.Now.ToString().Replace("/", "").Replace(":", "").Replace(" ", "");
+                tbl_preguntes.id_pregunta = "PR" + DateTime.Now.ToString("ddMMyyyyHHmmssfff");
 
                 if (ModelState.IsValid)
                 {
@@ -69,6 +69,7 @@ namespace MvcDrarovio.Controllers
             catch (Exception ex)
             {
                 ViewBag.error = ex.Message;
+                ViewBag.id_tema = new SelectList(db.SP_IndexTema(), "id_tema", "desc_tema", tbl_preguntes.id_tema);
                 return View();
             }
             

@@ -60,7 +60,7 @@ namespace MvcDrarovio.Controllers
             try
             {
                 tbl_temes.id_usuari_alta = Session["usuari"].ToString();
-                tbl_temes.id_tema = "Tema" + DateTime.Now.ToString().Replace("/", "").Replace(":", "").Replace(" ", "");
+                tbl_temes.id_tema = "Tema" + DateTime.Now.ToString("ddMMyyyyHHmmssfff");
                 if (ModelState.IsValid)
                 {
                     db.TBL_Temes.AddObject(tbl_temes);
@@ -194,44 +194,46 @@ namespace MvcDrarovio.Controllers
         //Método para actualizar las claves foráneas
         private void UpdateFK(string idTema, string idUsuariBaixa)
         {
-            SqlCommand cmd = new SqlCommand();
-            SqlConnection myConnection = new SqlConnection();
-            myConnection.ConnectionString = "Server = (local); Database = drarovio; User ID = drarovio; Password = <password>; Trusted_Connection = False";
-
-            if (myConnection.State == ConnectionState.Closed)
+            using (SqlCommand cmd = new SqlCommand())
+            using (SqlConnection myConnection = new SqlConnection())
             {
-                myConnection.Open();
-            }
+                myConnection.ConnectionString = "Server = (local); Database = drarovio; User ID = drarovio; Password = <password>; Trusted_Connection = False";
 
-            cmd.Connection = myConnection;
-            cmd.Parameters.AddWithValue("@data_baixa", DateTime.Now);
-            cmd.Parameters.AddWithValue("@id_usuari_baixa", (object)idUsuariBaixa ?? DBNull.Value);
-            cmd.Parameters.AddWithValue("@id_tema", (object)idTema ?? DBNull.Value);
+                if (myConnection.State == ConnectionState.Closed)
+                {
+                    myConnection.Open();
+                }
 
-            cmd.CommandText = "UPDATE TBL_Forums SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
-            cmd.ExecuteNonQuery();
+                cmd.Connection = myConnection;
+                cmd.Parameters.AddWithValue("@data_baixa", DateTime.Now);
+                cmd.Parameters.AddWithValue("@id_usuari_baixa", (object)idUsuariBaixa ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@id_tema", (object)idTema ?? DBNull.Value);
 
-            cmd.CommandText = "UPDATE TBL_Forums_discussions SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
-            cmd.ExecuteNonQuery();
+                cmd.CommandText = "UPDATE TBL_Forums SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
+                cmd.ExecuteNonQuery();
 
-            cmd.CommandText = "UPDATE TBL_Forums_missatges SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
-            cmd.ExecuteNonQuery();
+                cmd.CommandText = "UPDATE TBL_Forums_discussions SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
+                cmd.ExecuteNonQuery();
 
-            cmd.CommandText = "UPDATE TBL_Preguntes SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
-            cmd.ExecuteNonQuery();
+                cmd.CommandText = "UPDATE TBL_Forums_missatges SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
+                cmd.ExecuteNonQuery();
 
-            cmd.CommandText = "UPDATE TBL_Valors_recomanats SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
-            cmd.ExecuteNonQuery();
+                cmd.CommandText = "UPDATE TBL_Preguntes SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
+                cmd.ExecuteNonQuery();
 
-            cmd.CommandText = "UPDATE TBL_Valors_possibles_respostes SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
-            cmd.ExecuteNonQuery();
+                cmd.CommandText = "UPDATE TBL_Valors_recomanats SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
+                cmd.ExecuteNonQuery();
 
-            cmd.CommandText = "UPDATE TBL_Valors_recomanats_possibles_respostes SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
-            cmd.ExecuteNonQuery();
+                cmd.CommandText = "UPDATE TBL_Valors_possibles_respostes SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
+                cmd.ExecuteNonQuery();
 
-            if (myConnection.State == ConnectionState.Open)
-            {
-                myConnection.Close();
+                cmd.CommandText = "UPDATE TBL_Valors_recomanats_possibles_respostes SET data_baixa = @data_baixa, id_usuari_baixa = @id_usuari_baixa WHERE id_tema = @id_tema";
+                cmd.ExecuteNonQuery();
+
+                if (myConnection.State == ConnectionState.Open)
+                {
+                    myConnection.Close();
+                }
             }
         }
 

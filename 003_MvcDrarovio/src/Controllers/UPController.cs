@@ -79,6 +79,7 @@ namespace MvcDrarovio.Controllers
             catch (Exception err)
             {
                 ViewBag.error = err.Message;
+                ViewBag.id_sap = new SelectList(db.TBL_Saps, "id_sap", "desc_sap", tbl_up.id_sap);
                 return View(tbl_up);
             }
 
@@ -233,21 +234,23 @@ namespace MvcDrarovio.Controllers
         
         private void UpdateFK (string idUP, string idUsuariBaixa)
         {
-            SqlCommand cmd = new SqlCommand();
-            SqlConnection sqlConnection1 = new SqlConnection();
-            sqlConnection1.ConnectionString = "Server = (local); Database = drarovio; User ID = drarovio; Password = <password>; Trusted_Connection = False";
-            if (sqlConnection1.State == System.Data.ConnectionState.Closed)
+            using (SqlCommand cmd = new SqlCommand())
+            using (SqlConnection sqlConnection1 = new SqlConnection())
             {
-                sqlConnection1.Open();
-            }
-            cmd.Connection = sqlConnection1;
-            cmd.CommandText = "UPDATE TBL_Centres SET data_baixa = @data_baixa WHERE codi_ics = @codi_ics";
-            cmd.Parameters.AddWithValue("@data_baixa", DateTime.Now);
-            cmd.Parameters.AddWithValue("@codi_ics", (object)idUP ?? DBNull.Value);
-            cmd.ExecuteNonQuery();
-            if (sqlConnection1.State == System.Data.ConnectionState.Open)
-            {
-                sqlConnection1.Close();
+                sqlConnection1.ConnectionString = "Server = (local); Database = drarovio; User ID = drarovio; Password = <password>; Trusted_Connection = False";
+                if (sqlConnection1.State == System.Data.ConnectionState.Closed)
+                {
+                    sqlConnection1.Open();
+                }
+                cmd.Connection = sqlConnection1;
+                cmd.CommandText = "UPDATE TBL_Centres SET data_baixa = @data_baixa WHERE codi_ics = @codi_ics";
+                cmd.Parameters.AddWithValue("@data_baixa", DateTime.Now);
+                cmd.Parameters.AddWithValue("@codi_ics", (object)idUP ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+                if (sqlConnection1.State == System.Data.ConnectionState.Open)
+                {
+                    sqlConnection1.Close();
+                }
             }
         }
 

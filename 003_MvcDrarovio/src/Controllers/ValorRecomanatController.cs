@@ -90,7 +90,7 @@ namespace MvcDrarovio.Controllers
             try
             {
                 tbl_valors_recomanats.id_usuari_alta = Session["usuari"].ToString();
-                tbl_valors_recomanats.id_valor_recomanat = "VRec" + DateTime.Now.ToString().Replace(@"/", "").Replace(":", "").Replace(" ", "");
+                tbl_valors_recomanats.id_valor_recomanat = "VRec" + DateTime.Now.ToString("ddMMyyyyHHmmssfff");
 
                 if (ModelState.IsValid)
                 {

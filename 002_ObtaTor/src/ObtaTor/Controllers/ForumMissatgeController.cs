@@ -123,7 +123,7 @@ namespace ObtaTor.Controllers
                 ViewBag.id_tema = id_list[0];
                 ViewBag.id_forum = id_list[1];
                 ViewBag.id_forum_discussio = id_list[2];
-                ViewBag.id_forum_missatge = DateTime.Now.ToString().Replace("/", "").Replace(":", "").Replace(" ", "");
+                ViewBag.id_forum_missatge = DateTime.Now.ToString("ddMMyyyyHHmmssfff");
 
                 if (Session["usuari"] != null)
                 {
